@@ -649,4 +649,42 @@ public sealed partial class BrasaNor : global::ProtoBuf.Meta.TypeModel
             }
         }
     }
+    /// <summary>
+    /// Reads a SendResourcesRequestDto, appending ids from the stream to any FriendIds list obj
+    /// already holds.
+    /// </summary>
+    private static global::JALRINIX.Shared.DTO.Friend.SendResourcesRequestDto Read(global::JALRINIX.Shared.DTO.Friend.SendResourcesRequestDto obj, global::ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0)
+        {
+            if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::JALRINIX.Shared.DTO.Friend.SendResourcesRequestDto(), source);
+            switch(num)
+            {
+                case 1:
+                    {
+                        global::System.String tmp = source.ReadString();
+                        if(tmp != null) obj.AccountId = tmp;
+                    }
+                    break;
+                case 2:
+                    {
+                        global::System.Collections.Generic.List<System.String> oldVal = obj.FriendIds;
+                        global::System.Collections.Generic.List<System.String> newVal = oldVal;
+                        if(oldVal == null) oldVal = new global::System.Collections.Generic.List<global::System.String>();
+                        int fieldNumber = source.FieldNumber;
+                        do oldVal.Add(source.ReadString());
+                        while (source.TryReadFieldHeader(fieldNumber));
+                        newVal = ReferenceEquals(newVal, oldVal) ? null : oldVal;
+                        if(newVal != null) obj.FriendIds = newVal;
+                    }
+                    break;
+                default:
+                    source.SkipField();
+                    break;
+            }
+        }
+        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::JALRINIX.Shared.DTO.Friend.SendResourcesRequestDto(), source);
+        return obj;
+    }
 }

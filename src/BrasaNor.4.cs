@@ -4,6 +4,50 @@ using ProtoBuf.Meta;
 public sealed partial class BrasaNor : TypeModel
 {
     /// <summary>
+    /// Writes a SkillTargetType as field 1 with the varint wire type, each member as the number its
+    /// Read below maps back to it. Any other value goes to ThrowEnumException.
+    /// </summary>
+    private static void Write(JALRINIX.Shared.Enums.SkillTargetType x, ProtoWriter dest)
+    {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+        switch (x)
+        {
+            case JALRINIX.Shared.Enums.SkillTargetType.Self: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+            case JALRINIX.Shared.Enums.SkillTargetType.EnemySingleRandomPriorityFront: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+            case JALRINIX.Shared.Enums.SkillTargetType.EnemySingleProvoking: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+            case JALRINIX.Shared.Enums.SkillTargetType.EnemySingleRandomPriorityBack: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+            case JALRINIX.Shared.Enums.SkillTargetType.EnemyBackRow: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+            case JALRINIX.Shared.Enums.SkillTargetType.EnemySingleRandom: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+            case JALRINIX.Shared.Enums.SkillTargetType.EnemyAll: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+            case JALRINIX.Shared.Enums.SkillTargetType.EnemyAliveLowestHP: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+            case JALRINIX.Shared.Enums.SkillTargetType.EnemyAllButMarked: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+            case JALRINIX.Shared.Enums.SkillTargetType.EnemyFrontRow: global::ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
+            case JALRINIX.Shared.Enums.SkillTargetType.EnemyMarked: global::ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
+            case JALRINIX.Shared.Enums.SkillTargetType.EnemyRandomLastOrDefault: global::ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
+            case JALRINIX.Shared.Enums.SkillTargetType.EnemySingleProvoking_FX: global::ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
+            case JALRINIX.Shared.Enums.SkillTargetType.FriendSingleRandom: global::ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
+            case JALRINIX.Shared.Enums.SkillTargetType.FriendSingleRandomWithoutSelf: global::ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
+            case JALRINIX.Shared.Enums.SkillTargetType.FriendBackRow: global::ProtoBuf.ProtoWriter.WriteInt32(15, dest); break;
+            case JALRINIX.Shared.Enums.SkillTargetType.FriendAll: global::ProtoBuf.ProtoWriter.WriteInt32(16, dest); break;
+            case JALRINIX.Shared.Enums.SkillTargetType.FriendFrontRow: global::ProtoBuf.ProtoWriter.WriteInt32(17, dest); break;
+            case JALRINIX.Shared.Enums.SkillTargetType.FriendMarked: global::ProtoBuf.ProtoWriter.WriteInt32(18, dest); break;
+            case JALRINIX.Shared.Enums.SkillTargetType.FriendRandomLastOrDefault: global::ProtoBuf.ProtoWriter.WriteInt32(19, dest); break;
+            case JALRINIX.Shared.Enums.SkillTargetType.LimitBreakUser_EXE: global::ProtoBuf.ProtoWriter.WriteInt32(20, dest); break;
+            case JALRINIX.Shared.Enums.SkillTargetType.Enemy_Death50_Random: global::ProtoBuf.ProtoWriter.WriteInt32(21, dest); break;
+            case JALRINIX.Shared.Enums.SkillTargetType.LimitBreakUser_Sub: global::ProtoBuf.ProtoWriter.WriteInt32(22, dest); break;
+            case JALRINIX.Shared.Enums.SkillTargetType.LimitBreakUser_Main: global::ProtoBuf.ProtoWriter.WriteInt32(23, dest); break;
+            case JALRINIX.Shared.Enums.SkillTargetType.CrowSummon: global::ProtoBuf.ProtoWriter.WriteInt32(24, dest); break;
+            case JALRINIX.Shared.Enums.SkillTargetType.FlowerSummon: global::ProtoBuf.ProtoWriter.WriteInt32(25, dest); break;
+            case JALRINIX.Shared.Enums.SkillTargetType.EnemySummon: global::ProtoBuf.ProtoWriter.WriteInt32(26, dest); break;
+            case JALRINIX.Shared.Enums.SkillTargetType.Constellation_Leo: global::ProtoBuf.ProtoWriter.WriteInt32(27, dest); break;
+            case JALRINIX.Shared.Enums.SkillTargetType.Constellation_Scorpius: global::ProtoBuf.ProtoWriter.WriteInt32(28, dest); break;
+            case JALRINIX.Shared.Enums.SkillTargetType.Constellation_Taurus: global::ProtoBuf.ProtoWriter.WriteInt32(29, dest); break;
+            case JALRINIX.Shared.Enums.SkillTargetType.Moon: global::ProtoBuf.ProtoWriter.WriteInt32(30, dest); break;
+            case JALRINIX.Shared.Enums.SkillTargetType.Sun: global::ProtoBuf.ProtoWriter.WriteInt32(31, dest); break;
+            default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, x); break;
+        }
+    }
+    /// <summary>
     /// Maps a SkillTargetType wire number back to its named member. The numbers are fixed by the
     /// wire format, so the mapping goes by name and must not be replaced by a cast to the enum's
     /// own numeric values. Every number from 0 to 31 is accepted. Anything else, including a

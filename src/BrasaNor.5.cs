@@ -236,6 +236,51 @@ public sealed partial class BrasaNor : ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
+    /// Entry with a string key and a string value. Either one is left out when null.
+    /// </summary>
+    private static void Write(System.Collections.Generic.KeyValuePair<string, string> obj, ProtoWriter dest)
+    {
+        var key = obj.Key;
+        if (key != default(string))
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+            ProtoWriter.WriteString(key, dest);
+        }
+
+        var value = obj.Value;
+        if (value != default(string))
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+            ProtoWriter.WriteString(value, dest);
+        }
+    }
+    private static System.Collections.Generic.KeyValuePair<string, string> Read(System.Collections.Generic.KeyValuePair<string, string> obj, ProtoReader source)
+    {
+        var key = obj.Key;
+        var value = obj.Value;
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+            switch (field)
+            {
+                case 1:
+                    var key_tmp = source.ReadString();
+                    if (key_tmp != default(string)) key = key_tmp;
+                    break;
+                case 2:
+                    var value_tmp = source.ReadString();
+                    if (value_tmp != default(string)) value = value_tmp;
+                    break;
+                default:
+                    source.SkipField();
+                    break;
+            }
+        }
+        obj = new System.Collections.Generic.KeyValuePair<string, string>(key, value);
+        return obj;
+    }
+
+    /// <summary>
     /// Both numbers are written unconditionally, so a pair (0, 0) still produces two fields.
     /// </summary>
     private static void Write(System.Collections.Generic.KeyValuePair<int, int> obj, ProtoWriter dest)
@@ -274,6 +319,80 @@ public sealed partial class BrasaNor : ProtoBuf.Meta.TypeModel
             }
         }
         obj = new System.Collections.Generic.KeyValuePair<int, int>(key, value);
+        return obj;
+    }
+
+    /// <summary>
+    /// Both numbers are written unconditionally, like the int/int entry.
+    /// </summary>
+    private static void Write(System.Collections.Generic.KeyValuePair<long, long> obj, ProtoWriter dest)
+    {
+        var key = obj.Key;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        ProtoWriter.WriteInt64(key, dest);
+
+        var value = obj.Value;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+        ProtoWriter.WriteInt64(value, dest);
+    }
+    private static System.Collections.Generic.KeyValuePair<long, long> Read(System.Collections.Generic.KeyValuePair<long, long> obj, ProtoReader source)
+    {
+        var key = obj.Key;
+        var value = obj.Value;
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+            switch (field)
+            {
+                case 1:
+                    key = source.ReadInt64();
+                    break;
+                case 2:
+                    value = source.ReadInt64();
+                    break;
+                default:
+                    source.SkipField();
+                    break;
+            }
+        }
+        obj = new System.Collections.Generic.KeyValuePair<long, long>(key, value);
+        return obj;
+    }
+
+    /// <summary>
+    /// Both numbers are written unconditionally, like the int/int entry.
+    /// </summary>
+    private static void Write(System.Collections.Generic.KeyValuePair<int, long> obj, ProtoWriter dest)
+    {
+        var key = obj.Key;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(key, dest);
+
+        var value = obj.Value;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+        ProtoWriter.WriteInt64(value, dest);
+    }
+    private static System.Collections.Generic.KeyValuePair<int, long> Read(System.Collections.Generic.KeyValuePair<int, long> obj, ProtoReader source)
+    {
+        var key = obj.Key;
+        var value = obj.Value;
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+            switch (field)
+            {
+                case 1:
+                    key = source.ReadInt32();
+                    break;
+                case 2:
+                    value = source.ReadInt64();
+                    break;
+                default:
+                    source.SkipField();
+                    break;
+            }
+        }
+        obj = new System.Collections.Generic.KeyValuePair<int, long>(key, value);
         return obj;
     }
 
@@ -785,5 +904,86 @@ public sealed partial class BrasaNor : ProtoBuf.Meta.TypeModel
             Write(value, dest);
             ProtoWriter.EndSubItem(tok, dest);
         }
+    }
+
+    /// <summary>
+    /// The models below have no encoded members yet. Each Write only refuses a subclass, and each
+    /// Read creates the object and skips every field, as the DTO readers do with unknown ones.
+    /// </summary>
+    private static void Write(JALRINIX.Shared.Models.PlayerAnalyticsData obj, ProtoWriter dest)
+    {
+        if (obj.GetType() != typeof(JALRINIX.Shared.Models.PlayerAnalyticsData)) ThrowUnexpectedSubtype(typeof(JALRINIX.Shared.Models.PlayerAnalyticsData), obj.GetType());
+    }
+    private static JALRINIX.Shared.Models.PlayerAnalyticsData Read(JALRINIX.Shared.Models.PlayerAnalyticsData obj, ProtoReader source)
+    {
+        if (obj == null) ProtoReader.NoteObject(obj = new JALRINIX.Shared.Models.PlayerAnalyticsData(), source);
+        while (source.ReadFieldHeader() > 0) source.SkipField();
+        return obj;
+    }
+
+    private static void Write(JALRINIX.Shared.Models.InventoryData obj, ProtoWriter dest)
+    {
+        if (obj.GetType() != typeof(JALRINIX.Shared.Models.InventoryData)) ThrowUnexpectedSubtype(typeof(JALRINIX.Shared.Models.InventoryData), obj.GetType());
+    }
+    private static JALRINIX.Shared.Models.InventoryData Read(JALRINIX.Shared.Models.InventoryData obj, ProtoReader source)
+    {
+        if (obj == null) ProtoReader.NoteObject(obj = new JALRINIX.Shared.Models.InventoryData(), source);
+        while (source.ReadFieldHeader() > 0) source.SkipField();
+        return obj;
+    }
+
+    private static void Write(JALRINIX.Shared.Models.SpecialOfferData obj, ProtoWriter dest)
+    {
+        if (obj.GetType() != typeof(JALRINIX.Shared.Models.SpecialOfferData)) ThrowUnexpectedSubtype(typeof(JALRINIX.Shared.Models.SpecialOfferData), obj.GetType());
+    }
+    private static JALRINIX.Shared.Models.SpecialOfferData Read(JALRINIX.Shared.Models.SpecialOfferData obj, ProtoReader source)
+    {
+        if (obj == null) ProtoReader.NoteObject(obj = new JALRINIX.Shared.Models.SpecialOfferData(), source);
+        while (source.ReadFieldHeader() > 0) source.SkipField();
+        return obj;
+    }
+
+    private static void Write(JALRINIX.Shared.Models.FriendBundleData obj, ProtoWriter dest)
+    {
+        if (obj.GetType() != typeof(JALRINIX.Shared.Models.FriendBundleData)) ThrowUnexpectedSubtype(typeof(JALRINIX.Shared.Models.FriendBundleData), obj.GetType());
+    }
+    private static JALRINIX.Shared.Models.FriendBundleData Read(JALRINIX.Shared.Models.FriendBundleData obj, ProtoReader source)
+    {
+        if (obj == null) ProtoReader.NoteObject(obj = new JALRINIX.Shared.Models.FriendBundleData(), source);
+        while (source.ReadFieldHeader() > 0) source.SkipField();
+        return obj;
+    }
+
+    private static void Write(JALRINIX.Shared.Models.StageStatsData obj, ProtoWriter dest)
+    {
+        if (obj.GetType() != typeof(JALRINIX.Shared.Models.StageStatsData)) ThrowUnexpectedSubtype(typeof(JALRINIX.Shared.Models.StageStatsData), obj.GetType());
+    }
+    private static JALRINIX.Shared.Models.StageStatsData Read(JALRINIX.Shared.Models.StageStatsData obj, ProtoReader source)
+    {
+        if (obj == null) ProtoReader.NoteObject(obj = new JALRINIX.Shared.Models.StageStatsData(), source);
+        while (source.ReadFieldHeader() > 0) source.SkipField();
+        return obj;
+    }
+
+    private static void Write(JALRINIX.Shared.Models.DailyLoginRewardDayData obj, ProtoWriter dest)
+    {
+        if (obj.GetType() != typeof(JALRINIX.Shared.Models.DailyLoginRewardDayData)) ThrowUnexpectedSubtype(typeof(JALRINIX.Shared.Models.DailyLoginRewardDayData), obj.GetType());
+    }
+    private static JALRINIX.Shared.Models.DailyLoginRewardDayData Read(JALRINIX.Shared.Models.DailyLoginRewardDayData obj, ProtoReader source)
+    {
+        if (obj == null) ProtoReader.NoteObject(obj = new JALRINIX.Shared.Models.DailyLoginRewardDayData(), source);
+        while (source.ReadFieldHeader() > 0) source.SkipField();
+        return obj;
+    }
+
+    private static void Write(JALRINIX.Shared.Models.Agent obj, ProtoWriter dest)
+    {
+        if (obj.GetType() != typeof(JALRINIX.Shared.Models.Agent)) ThrowUnexpectedSubtype(typeof(JALRINIX.Shared.Models.Agent), obj.GetType());
+    }
+    private static JALRINIX.Shared.Models.Agent Read(JALRINIX.Shared.Models.Agent obj, ProtoReader source)
+    {
+        if (obj == null) ProtoReader.NoteObject(obj = new JALRINIX.Shared.Models.Agent(), source);
+        while (source.ReadFieldHeader() > 0) source.SkipField();
+        return obj;
     }
 }

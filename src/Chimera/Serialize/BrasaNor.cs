@@ -6,8 +6,6 @@ using JALRINIX.Shared.Enums;
 using JALRINIX.Shared.Models;
 
 
-namespace Chimera.Serialize
-{
     public sealed partial class BrasaNor : ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -20,7 +18,7 @@ namespace Chimera.Serialize
         {
             // The key header is always written, so field 1 is present in every entry, even for
             // LOBBY_ENTERANCE at 0.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch (value.Key)
             {
                 case FunctionTriggerType.LOBBY_ENTERANCE: ProtoBuf.ProtoWriter.WriteInt32((Int32)0, dest); break;
@@ -126,7 +124,7 @@ namespace Chimera.Serialize
             if (value.Key != null) ProtoBuf.ProtoWriter.WriteString(value.Key, dest);
             // Field 2 is written even for UNCOMPLETE at 0, so the value is always explicit on the
             // wire.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             switch (value.Value)
             {
                 case MissionResult.UNCOMPLETE: ProtoBuf.ProtoWriter.WriteInt32((Int32)0, dest); break;
@@ -171,7 +169,7 @@ namespace Chimera.Serialize
         }
         static void Write(LeaderboardType value, ProtoBuf.ProtoWriter dest)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch (value)
             {
                 case LeaderboardType.ALLTIME: ProtoBuf.ProtoWriter.WriteInt32((Int32)0, dest); break;
@@ -202,7 +200,7 @@ namespace Chimera.Serialize
         /// </summary>
         static void Write(RESTResultEnum value, ProtoBuf.ProtoWriter dest)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch (value)
             {
                 case RESTResultEnum.SUCCESS: ProtoBuf.ProtoWriter.WriteInt32((Int32)0, dest); break;
@@ -428,12 +426,164 @@ namespace Chimera.Serialize
             return new KeyValuePair<string,MissionData>(KEY, VALUE);
         }
         /// <summary>
+        /// Model fields go out as field number FieldOrder + 1, each only when it differs from its
+        /// default; every Rewards element is its own nested field 2 message.
+        /// </summary>
+        static void Write(PurchaseEventData value, ProtoBuf.ProtoWriter dest)
+        {
+            if (value.GetType() != typeof(PurchaseEventData)) ThrowUnexpectedSubtype(typeof(PurchaseEventData), value.GetType());
+            if (value.ItemId != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(value.ItemId, dest); }
+            if (value.Rewards != null) foreach (Agent item in value.Rewards) WriteAgent(2, item, dest);
+        }
+        static PurchaseEventData Read(PurchaseEventData value, ProtoBuf.ProtoReader source)
+        {
+            int num;
+            while ((num = source.ReadFieldHeader()) > 0)
+            {
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new PurchaseEventData(), source);
+                switch (num)
+                {
+                    case 1: { string text = source.ReadString(); if (text != null) value.ItemId = text; } break;
+                    case 2: value.Rewards = Append(value.Rewards, source, s => ReadAgent(null, s)); break;
+                    default: source.SkipField(); break;
+                }
+            }
+            if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new PurchaseEventData(), source);
+            return value;
+        }
+        /// <summary>
+        /// Fields 1 to 4 for FieldOrder 0 to 3; the two longs are plain varints.
+        /// </summary>
+        static void Write(DownloadableAssetInfo value, ProtoBuf.ProtoWriter dest)
+        {
+            if (value.GetType() != typeof(DownloadableAssetInfo)) ThrowUnexpectedSubtype(typeof(DownloadableAssetInfo), value.GetType());
+            if (value.AssetId != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(value.AssetId, dest); }
+            if (value.DownloadURL != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(value.DownloadURL, dest); }
+            if (value.AssetSize != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt64(value.AssetSize, dest); }
+            if (value.FileSHA1 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt64(value.FileSHA1, dest); }
+        }
+        static DownloadableAssetInfo Read(DownloadableAssetInfo value, ProtoBuf.ProtoReader source)
+        {
+            int num;
+            while ((num = source.ReadFieldHeader()) > 0)
+            {
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new DownloadableAssetInfo(), source);
+                switch (num)
+                {
+                    case 1: { string text = source.ReadString(); if (text != null) value.AssetId = text; } break;
+                    case 2: { string text = source.ReadString(); if (text != null) value.DownloadURL = text; } break;
+                    case 3: value.AssetSize = source.ReadInt64(); break;
+                    case 4: value.FileSHA1 = source.ReadInt64(); break;
+                    default: source.SkipField(); break;
+                }
+            }
+            if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new DownloadableAssetInfo(), source);
+            return value;
+        }
+        /// <summary>
+        /// Type goes out as its declared number, so every DailyMissionType member round-trips.
+        /// </summary>
+        static void Write(DailyMissionData value, ProtoBuf.ProtoWriter dest)
+        {
+            if (value.GetType() != typeof(DailyMissionData)) ThrowUnexpectedSubtype(typeof(DailyMissionData), value.GetType());
+            if (value.Id != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(value.Id, dest); }
+            if (value.Name != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(value.Name, dest); }
+            if (value.Description != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(value.Description, dest); }
+            if (value.Version != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(value.Version, dest); }
+            if (value.Type != default(DailyMissionType)) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32((int)value.Type, dest); }
+            if (value.MissionOrder != null) WriteAgent(6, value.MissionOrder, dest);
+            if (value.Rewards != null) foreach (Agent item in value.Rewards) WriteAgent(7, item, dest);
+        }
+        static DailyMissionData Read(DailyMissionData value, ProtoBuf.ProtoReader source)
+        {
+            int num;
+            while ((num = source.ReadFieldHeader()) > 0)
+            {
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new DailyMissionData(), source);
+                switch (num)
+                {
+                    case 1: { string text = source.ReadString(); if (text != null) value.Id = text; } break;
+                    case 2: { string text = source.ReadString(); if (text != null) value.Name = text; } break;
+                    case 3: { string text = source.ReadString(); if (text != null) value.Description = text; } break;
+                    case 4: value.Version = source.ReadInt32(); break;
+                    case 5: value.Type = (DailyMissionType)source.ReadInt32(); break;
+                    case 6: value.MissionOrder = ReadAgent(value.MissionOrder, source); break;
+                    case 7: value.Rewards = Append(value.Rewards, source, s => ReadAgent(null, s)); break;
+                    default: source.SkipField(); break;
+                }
+            }
+            if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new DailyMissionData(), source);
+            return value;
+        }
+        /// <summary>
+        /// Type goes out as its declared number rather than through the MissionType writer, which maps
+        /// only four members; LinkedMissions repeats field 7 once per id.
+        /// </summary>
+        static void Write(MissionData value, ProtoBuf.ProtoWriter dest)
+        {
+            if (value.GetType() != typeof(MissionData)) ThrowUnexpectedSubtype(typeof(MissionData), value.GetType());
+            if (value.Id != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(value.Id, dest); }
+            if (value.Name != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(value.Name, dest); }
+            if (value.Version != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(value.Version, dest); }
+            if (value.Type != default(MissionType)) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32((int)value.Type, dest); }
+            if (value.TitleId != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(value.TitleId, dest); }
+            if (value.Rewards != null) foreach (Agent item in value.Rewards) WriteAgent(6, item, dest);
+            if (value.LinkedMissions != null) foreach (string item in value.LinkedMissions) { ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(item, dest); }
+        }
+        static MissionData Read(MissionData value, ProtoBuf.ProtoReader source)
+        {
+            int num;
+            while ((num = source.ReadFieldHeader()) > 0)
+            {
+                if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new MissionData(), source);
+                switch (num)
+                {
+                    case 1: { string text = source.ReadString(); if (text != null) value.Id = text; } break;
+                    case 2: { string text = source.ReadString(); if (text != null) value.Name = text; } break;
+                    case 3: value.Version = source.ReadInt32(); break;
+                    case 4: value.Type = (MissionType)source.ReadInt32(); break;
+                    case 5: { string text = source.ReadString(); if (text != null) value.TitleId = text; } break;
+                    case 6: value.Rewards = Append(value.Rewards, source, s => ReadAgent(null, s)); break;
+                    case 7: value.LinkedMissions = Append(value.LinkedMissions, source, s => s.ReadString()); break;
+                    default: source.SkipField(); break;
+                }
+            }
+            if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new MissionData(), source);
+            return value;
+        }
+        static void WriteAgent(int field, Agent value, ProtoBuf.ProtoWriter dest)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(field, ProtoBuf.WireType.String, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
+            Write(value, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+        static Agent ReadAgent(Agent value, ProtoBuf.ProtoReader source)
+        {
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+            value = Read(value, source);
+            ProtoBuf.ProtoReader.EndSubItem(token, source);
+            return value;
+        }
+        /// <summary>
+        /// Reads every consecutive occurrence of the current field and returns them after the
+        /// elements the array already held, so a repeated field appends rather than replaces.
+        /// </summary>
+        static T[] Append<T>(T[] items, ProtoBuf.ProtoReader source, System.Func<ProtoBuf.ProtoReader, T> readItem)
+        {
+            List<T> list = items == null ? new List<T>() : new List<T>(items);
+            int field = source.FieldNumber;
+            do list.Add(readItem(source));
+            while (source.TryReadFieldHeader(field));
+            return list.ToArray();
+        }
+        /// <summary>
         /// Both fields are always written. For SEC_30 with 600 the bytes are 08 1E 10 D8 04; 600
         /// needs two varint bytes, D8 then 04.
         /// </summary>
         static void Write(KeyValuePair <TimerType,long> value, ProtoBuf.ProtoWriter dest)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch (value.Key)
             {
                 case TimerType.NONE: ProtoBuf.ProtoWriter.WriteInt32((Int32)0, dest); break;
@@ -460,7 +610,7 @@ namespace Chimera.Serialize
                 case TimerType.SEC_90: ProtoBuf.ProtoWriter.WriteInt32((Int32)90, dest); break;
                 default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value.Key); break;
             }
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             // A negative long is encoded as a 10-byte varint, since WriteInt64 does not
             // zigzag-encode.
             ProtoBuf.ProtoWriter.WriteInt64(value.Value, dest);
@@ -515,4 +665,3 @@ namespace Chimera.Serialize
             return new KeyValuePair<TimerType,long>(KEY, VALUE);
         }
     }
-}

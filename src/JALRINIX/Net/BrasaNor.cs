@@ -3,8 +3,7 @@ using ProtoBuf.Meta;
 using System;
 using System.Collections.Generic;
 
-namespace JALRINIX.Net
-{
+using JALRINIX.Net;
     /// <summary>
     /// Built upon ProtoBuf to serialize/deserialize custom objects.
     /// </summary>
@@ -127,7 +126,7 @@ namespace JALRINIX.Net
         private static void Write(KeyValuePair<JALRINIX.Shared.Enums.SpiritSlot, JALRINIX.Shared.Models.InventoryData> a, ProtoWriter b)
         {
             JALRINIX.Shared.Enums.SpiritSlot key = a.Key;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             switch (key)
             {
                 case (JALRINIX.Shared.Enums.SpiritSlot)0: ProtoWriter.WriteInt32(0, b); break;
@@ -193,7 +192,7 @@ namespace JALRINIX.Net
         {
             // Enum writers emit their own field-1 header followed by the varint. Value 2 becomes
             // the bytes 08 02.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             switch (a)
             {
                 case (JALRINIX.Shared.Enums.PaymentPlatform)0: ProtoWriter.WriteInt32(0, b); break;
@@ -225,7 +224,7 @@ namespace JALRINIX.Net
 
         private static void Write(JALRINIX.Shared.Enums.ExpeditionStatus a, ProtoWriter b)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             switch (a)
             {
                 case (JALRINIX.Shared.Enums.ExpeditionStatus)0: ProtoWriter.WriteInt32(0, b); break;
@@ -261,7 +260,7 @@ namespace JALRINIX.Net
         private static void Write(KeyValuePair<JALRINIX.Shared.Enums.ChapterDifficulty, int> a, ProtoWriter b)
         {
             JALRINIX.Shared.Enums.ChapterDifficulty key = a.Key;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             switch (key)
             {
                 case (JALRINIX.Shared.Enums.ChapterDifficulty)0: ProtoWriter.WriteInt32(0, b); break;
@@ -273,7 +272,7 @@ namespace JALRINIX.Net
             int _value = a.Value;
             // WriteInt32 sends a negative value as a 10-byte varint, so negatives are legal here
             // but take up room.
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
             ProtoWriter.WriteInt32(_value, b);
         }
 
@@ -363,7 +362,7 @@ namespace JALRINIX.Net
         }
         private static void Write(HttpMethods a, ProtoWriter b)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             switch (a)
             {
                 case (HttpMethods)0: ProtoWriter.WriteInt32(0, b); break;
@@ -399,7 +398,7 @@ namespace JALRINIX.Net
         /// </summary>
         private static void Write(JALRINIX.Shared.Enums.SkillSlot a, ProtoWriter b)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             switch (a)
             {
                 case (JALRINIX.Shared.Enums.SkillSlot)0: ProtoWriter.WriteInt32(0, b); break;
@@ -426,7 +425,6 @@ namespace JALRINIX.Net
                 case 1: return (JALRINIX.Shared.Enums.SkillSlot)1;
                 case 2: return (JALRINIX.Shared.Enums.SkillSlot)2;
                 case 3: return (JALRINIX.Shared.Enums.SkillSlot)3;
-                case 4: return (JALRINIX.Shared.Enums.SkillSlot)3;
                 case 100: return (JALRINIX.Shared.Enums.SkillSlot)100;
                 case 101: return (JALRINIX.Shared.Enums.SkillSlot)101;
                 case 102: return (JALRINIX.Shared.Enums.SkillSlot)102;
@@ -437,7 +435,7 @@ namespace JALRINIX.Net
         }
         private static void Write(JALRINIX.Shared.Enums.MissionResult a, ProtoWriter b)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             switch (a)
             {
                 case (JALRINIX.Shared.Enums.MissionResult)0: ProtoWriter.WriteInt32(0, b); break;
@@ -463,4 +461,3 @@ namespace JALRINIX.Net
             }
         }
     }
-}

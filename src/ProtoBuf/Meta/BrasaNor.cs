@@ -1,7 +1,7 @@
 using System;
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoBuf.Meta
-{
+using ProtoBuf;
+using ProtoBuf.Meta;
     public sealed partial class BrasaNor : TypeModel
     {
         #region Type-specific serializer implementations
@@ -14,7 +14,7 @@ namespace ProtoBuf.Meta
         {
             // The header is the field number shifted left three bits, plus wire type 0, which
             // gives the single byte 0x08. Passive therefore goes out as the two bytes 08 01.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch(value)
             {
                 // Zero is written like any other value rather than left out, so Active still costs
@@ -59,7 +59,7 @@ namespace ProtoBuf.Meta
         /// </summary>
         private static void Write(JALRINIX.Shared.Enums.PvPSkillTrigger value, ProtoBuf.ProtoWriter dest)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch(value)
             {
                 case JALRINIX.Shared.Enums.PvPSkillTrigger.NoTrigger: ProtoWriter.WriteInt32( 0, dest); break;
@@ -91,7 +91,7 @@ namespace ProtoBuf.Meta
         /// </summary>
         private static void Write(JALRINIX.Shared.Enums.RequirementType value, ProtoBuf.ProtoWriter dest)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch(value)
             {
                 case JALRINIX.Shared.Enums.RequirementType.Empty: ProtoWriter.WriteInt32( 0, dest); break;
@@ -217,7 +217,7 @@ namespace ProtoBuf.Meta
         /// </summary>
         private static void Write(JALRINIX.Shared.Enums.RequirementCompareType value, ProtoBuf.ProtoWriter dest)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch(value)
             {
                 case JALRINIX.Shared.Enums.RequirementCompareType.Equal: ProtoWriter.WriteInt32( 0, dest); break;
@@ -253,7 +253,7 @@ namespace ProtoBuf.Meta
         /// </summary>
         private static void Write(JALRINIX.Shared.Enums.SpawnType value, ProtoBuf.ProtoWriter dest)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch(value)
             {
                 case JALRINIX.Shared.Enums.SpawnType.Character: ProtoWriter.WriteInt32( 0, dest); break;
@@ -289,7 +289,7 @@ namespace ProtoBuf.Meta
         /// </summary>
         private static void Write(JALRINIX.Shared.Enums.ShopCategoryType value, ProtoBuf.ProtoWriter dest)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch(value)
             {
                 case JALRINIX.Shared.Enums.ShopCategoryType.Ablock: ProtoWriter.WriteInt32( 0, dest); break;
@@ -320,7 +320,7 @@ namespace ProtoBuf.Meta
         /// </summary>
         private static void Write(JALRINIX.Shared.Enums.FunctionTriggerType value, ProtoBuf.ProtoWriter dest)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch(value)
             {
                 case JALRINIX.Shared.Enums.FunctionTriggerType.NoTrigger: ProtoWriter.WriteInt32( 0, dest); break;
@@ -361,5 +361,4 @@ namespace ProtoBuf.Meta
         }
         #endregion
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

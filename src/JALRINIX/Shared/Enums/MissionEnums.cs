@@ -9,8 +9,12 @@ namespace JALRINIX.Shared.Enums {
         NEW_USER,                   //신규 사용자용 미션, 별도 UI(UI Type 2)로 처리, 신규 사용자 가이드
         ACHIEVE_10_EV,              //10월 일일퀘스트(업적), UI Type1으로 처리
         ATTENDANCE_CHECK_SPECIAL,    //출석 체크 미션(특수 보상), UI Type1으로 처리
+        Achievement,
+        MainQuest,
+        Mission,
+        Event,
         /// <summary>
-        /// MAX is last and equals the member count, 4 here, so it stays one past the final real
+        /// MAX is last and equals the member count, 8 here, so it stays one past the final real
         /// type.
         /// </summary>
         MAX

@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+
+namespace JALRINIX.Shared.DTO.Friend
+{
+    public class SendResourcesRequestDto
+    {
+        public string AccountId { get; set; }
+        public List<string> FriendIds { get; set; }
+    }
+}

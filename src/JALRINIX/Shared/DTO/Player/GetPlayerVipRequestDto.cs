@@ -1,0 +1,7 @@
+namespace JALRINIX.Shared.DTO.Player
+{
+    public class GetPlayerVipRequestDto
+    {
+        public string AccountId { get; set; }
+    }
+}

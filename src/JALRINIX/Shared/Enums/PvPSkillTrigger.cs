@@ -1,0 +1,14 @@
+namespace JALRINIX.Shared.Enums
+{
+    /// <summary>
+    /// Members in the order the serializer lists them; it maps each by name to a fixed wire number.
+    /// </summary>
+    public enum PvPSkillTrigger
+    {
+        NoTrigger,
+        StartOfTurn,
+        EndOfTurn,
+        TakeDMG,
+        InflictDMG,
+    }
+}

@@ -1,0 +1,12 @@
+namespace JALRINIX.Shared
+{
+    /// <summary>
+    /// Leaderboard period.
+    /// </summary>
+    public enum LeaderboardType
+    {
+        ALLTIME,
+        THISWEEK,
+        THISMONTH,
+    }
+}
