@@ -21,9 +21,20 @@ namespace Tests
             return (T)new BrasaNor().Deserialize(new MemoryStream(bytes), into, typeof(T));
         }
 
-        public static T RoundTrip<T>(T value)
+        public static object ReadAs(byte[] bytes, Type type, object into = null)
         {
-            return Read<T>(Bytes(value));
+            return new BrasaNor().Deserialize(new MemoryStream(bytes), into, type);
+        }
+
+        /// <summary>
+        /// Writes each value, reads it back as its own type, and asserts the copy equals it.
+        /// </summary>
+        public static void AssertRoundTrips(params object[] values)
+        {
+            foreach (object value in values)
+            {
+                Xunit.Assert.Equivalent(value, ReadAs(Bytes(value), value.GetType()), strict: true);
+            }
         }
 
         public static byte[] Hex(string hex)
