@@ -910,79 +910,28 @@ public sealed partial class BrasaNor : ProtoBuf.Meta.TypeModel
     /// The models below have no encoded members yet. Each Write only refuses a subclass, and each
     /// Read creates the object and skips every field, as the DTO readers do with unknown ones.
     /// </summary>
-    private static void Write(JALRINIX.Shared.Models.PlayerAnalyticsData obj, ProtoWriter dest)
-    {
-        if (obj.GetType() != typeof(JALRINIX.Shared.Models.PlayerAnalyticsData)) ThrowUnexpectedSubtype(typeof(JALRINIX.Shared.Models.PlayerAnalyticsData), obj.GetType());
-    }
-    private static JALRINIX.Shared.Models.PlayerAnalyticsData Read(JALRINIX.Shared.Models.PlayerAnalyticsData obj, ProtoReader source)
-    {
-        if (obj == null) ProtoReader.NoteObject(obj = new JALRINIX.Shared.Models.PlayerAnalyticsData(), source);
-        while (source.ReadFieldHeader() > 0) source.SkipField();
-        return obj;
-    }
+    private static void Write(JALRINIX.Shared.Models.PlayerAnalyticsData obj, ProtoWriter dest) { CheckExactType(obj); }
+    private static JALRINIX.Shared.Models.PlayerAnalyticsData Read(JALRINIX.Shared.Models.PlayerAnalyticsData obj, ProtoReader source) { return ReadEmpty(obj, source); }
+    private static void Write(JALRINIX.Shared.Models.InventoryData obj, ProtoWriter dest) { CheckExactType(obj); }
+    private static JALRINIX.Shared.Models.InventoryData Read(JALRINIX.Shared.Models.InventoryData obj, ProtoReader source) { return ReadEmpty(obj, source); }
+    private static void Write(JALRINIX.Shared.Models.SpecialOfferData obj, ProtoWriter dest) { CheckExactType(obj); }
+    private static JALRINIX.Shared.Models.SpecialOfferData Read(JALRINIX.Shared.Models.SpecialOfferData obj, ProtoReader source) { return ReadEmpty(obj, source); }
+    private static void Write(JALRINIX.Shared.Models.FriendBundleData obj, ProtoWriter dest) { CheckExactType(obj); }
+    private static JALRINIX.Shared.Models.FriendBundleData Read(JALRINIX.Shared.Models.FriendBundleData obj, ProtoReader source) { return ReadEmpty(obj, source); }
+    private static void Write(JALRINIX.Shared.Models.StageStatsData obj, ProtoWriter dest) { CheckExactType(obj); }
+    private static JALRINIX.Shared.Models.StageStatsData Read(JALRINIX.Shared.Models.StageStatsData obj, ProtoReader source) { return ReadEmpty(obj, source); }
+    private static void Write(JALRINIX.Shared.Models.DailyLoginRewardDayData obj, ProtoWriter dest) { CheckExactType(obj); }
+    private static JALRINIX.Shared.Models.DailyLoginRewardDayData Read(JALRINIX.Shared.Models.DailyLoginRewardDayData obj, ProtoReader source) { return ReadEmpty(obj, source); }
+    private static void Write(JALRINIX.Shared.Models.Agent obj, ProtoWriter dest) { CheckExactType(obj); }
+    private static JALRINIX.Shared.Models.Agent Read(JALRINIX.Shared.Models.Agent obj, ProtoReader source) { return ReadEmpty(obj, source); }
 
-    private static void Write(JALRINIX.Shared.Models.InventoryData obj, ProtoWriter dest)
+    private static void CheckExactType<T>(T obj)
     {
-        if (obj.GetType() != typeof(JALRINIX.Shared.Models.InventoryData)) ThrowUnexpectedSubtype(typeof(JALRINIX.Shared.Models.InventoryData), obj.GetType());
+        if (obj.GetType() != typeof(T)) ThrowUnexpectedSubtype(typeof(T), obj.GetType());
     }
-    private static JALRINIX.Shared.Models.InventoryData Read(JALRINIX.Shared.Models.InventoryData obj, ProtoReader source)
+    private static T ReadEmpty<T>(T obj, ProtoReader source) where T : class, new()
     {
-        if (obj == null) ProtoReader.NoteObject(obj = new JALRINIX.Shared.Models.InventoryData(), source);
-        while (source.ReadFieldHeader() > 0) source.SkipField();
-        return obj;
-    }
-
-    private static void Write(JALRINIX.Shared.Models.SpecialOfferData obj, ProtoWriter dest)
-    {
-        if (obj.GetType() != typeof(JALRINIX.Shared.Models.SpecialOfferData)) ThrowUnexpectedSubtype(typeof(JALRINIX.Shared.Models.SpecialOfferData), obj.GetType());
-    }
-    private static JALRINIX.Shared.Models.SpecialOfferData Read(JALRINIX.Shared.Models.SpecialOfferData obj, ProtoReader source)
-    {
-        if (obj == null) ProtoReader.NoteObject(obj = new JALRINIX.Shared.Models.SpecialOfferData(), source);
-        while (source.ReadFieldHeader() > 0) source.SkipField();
-        return obj;
-    }
-
-    private static void Write(JALRINIX.Shared.Models.FriendBundleData obj, ProtoWriter dest)
-    {
-        if (obj.GetType() != typeof(JALRINIX.Shared.Models.FriendBundleData)) ThrowUnexpectedSubtype(typeof(JALRINIX.Shared.Models.FriendBundleData), obj.GetType());
-    }
-    private static JALRINIX.Shared.Models.FriendBundleData Read(JALRINIX.Shared.Models.FriendBundleData obj, ProtoReader source)
-    {
-        if (obj == null) ProtoReader.NoteObject(obj = new JALRINIX.Shared.Models.FriendBundleData(), source);
-        while (source.ReadFieldHeader() > 0) source.SkipField();
-        return obj;
-    }
-
-    private static void Write(JALRINIX.Shared.Models.StageStatsData obj, ProtoWriter dest)
-    {
-        if (obj.GetType() != typeof(JALRINIX.Shared.Models.StageStatsData)) ThrowUnexpectedSubtype(typeof(JALRINIX.Shared.Models.StageStatsData), obj.GetType());
-    }
-    private static JALRINIX.Shared.Models.StageStatsData Read(JALRINIX.Shared.Models.StageStatsData obj, ProtoReader source)
-    {
-        if (obj == null) ProtoReader.NoteObject(obj = new JALRINIX.Shared.Models.StageStatsData(), source);
-        while (source.ReadFieldHeader() > 0) source.SkipField();
-        return obj;
-    }
-
-    private static void Write(JALRINIX.Shared.Models.DailyLoginRewardDayData obj, ProtoWriter dest)
-    {
-        if (obj.GetType() != typeof(JALRINIX.Shared.Models.DailyLoginRewardDayData)) ThrowUnexpectedSubtype(typeof(JALRINIX.Shared.Models.DailyLoginRewardDayData), obj.GetType());
-    }
-    private static JALRINIX.Shared.Models.DailyLoginRewardDayData Read(JALRINIX.Shared.Models.DailyLoginRewardDayData obj, ProtoReader source)
-    {
-        if (obj == null) ProtoReader.NoteObject(obj = new JALRINIX.Shared.Models.DailyLoginRewardDayData(), source);
-        while (source.ReadFieldHeader() > 0) source.SkipField();
-        return obj;
-    }
-
-    private static void Write(JALRINIX.Shared.Models.Agent obj, ProtoWriter dest)
-    {
-        if (obj.GetType() != typeof(JALRINIX.Shared.Models.Agent)) ThrowUnexpectedSubtype(typeof(JALRINIX.Shared.Models.Agent), obj.GetType());
-    }
-    private static JALRINIX.Shared.Models.Agent Read(JALRINIX.Shared.Models.Agent obj, ProtoReader source)
-    {
-        if (obj == null) ProtoReader.NoteObject(obj = new JALRINIX.Shared.Models.Agent(), source);
+        if (obj == null) ProtoReader.NoteObject(obj = new T(), source);
         while (source.ReadFieldHeader() > 0) source.SkipField();
         return obj;
     }

@@ -810,9 +810,8 @@ public sealed partial class BrasaNor : TypeModel
     {
         // The key is always written, as in the other enum-keyed entries, and only the listed
         // members are accepted.
-        InventorySubType key = value.Key;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        switch (key)
+        switch (value.Key)
         {
             case InventorySubType.Passive:
             case InventorySubType.Bag:
@@ -878,119 +877,92 @@ public sealed partial class BrasaNor : TypeModel
             case InventorySubType.EventCurrency:
             case InventorySubType.HeroesClash:
             case InventorySubType.GuildRankingBadge:
-                ProtoWriter.WriteInt32((int)key, writer);
+                ProtoWriter.WriteInt32((int)value.Key, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(writer, key);
+                ProtoWriter.ThrowEnumException(writer, value.Key);
                 break;
         }
 
-        string text = value.Value;
-        if (text != null)
-        {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-            ProtoWriter.WriteString(text, writer);
-        }
+        WriteEntryText(value.Value, writer);
     }
 
     private static KeyValuePair<InventorySubType, string> Read(KeyValuePair<InventorySubType, string> value, ProtoReader reader)
     {
-        InventorySubType key = value.Key;
-        string item = value.Value;
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0)
+        return ReadEntry(value, reader, number =>
         {
-            switch (field)
+            switch (number)
             {
+                case 0:
                 case 1:
-                    int number = reader.ReadInt32();
-                    switch (number)
-                    {
-                        case 0:
-                        case 1:
-                        case 2:
-                        case 3:
-                        case 4:
-                        case 5:
-                        case 6:
-                        case 7:
-                        case 8:
-                        case 9:
-                        case 10:
-                        case 11:
-                        case 15:
-                        case 16:
-                        case 17:
-                        case 20:
-                        case 21:
-                        case 22:
-                        case 23:
-                        case 24:
-                        case 25:
-                        case 26:
-                        case 27:
-                        case 28:
-                        case 29:
-                        case 30:
-                        case 31:
-                        case 32:
-                        case 33:
-                        case 34:
-                        case 35:
-                        case 36:
-                        case 37:
-                        case 38:
-                        case 40:
-                        case 41:
-                        case 42:
-                        case 43:
-                        case 44:
-                        case 45:
-                        case 46:
-                        case 47:
-                        case 48:
-                        case 49:
-                        case 50:
-                        case 55:
-                        case 56:
-                        case 60:
-                        case 61:
-                        case 62:
-                        case 63:
-                        case 64:
-                        case 65:
-                        case 66:
-                        case 67:
-                        case 68:
-                        case 69:
-                        case 70:
-                        case 71:
-                        case 72:
-                        case 80:
-                        case 100:
-                        case 110:
-                        case 120:
-                            key = (InventorySubType)number;
-                            break;
-                        default:
-                            reader.ThrowEnumException(typeof(InventorySubType), number);
-                            break;
-                    }
-                    break;
                 case 2:
-                    string text = reader.ReadString();
-                    if (text != null)
-                    {
-                        item = text;
-                    }
-                    break;
+                case 3:
+                case 4:
+                case 5:
+                case 6:
+                case 7:
+                case 8:
+                case 9:
+                case 10:
+                case 11:
+                case 15:
+                case 16:
+                case 17:
+                case 20:
+                case 21:
+                case 22:
+                case 23:
+                case 24:
+                case 25:
+                case 26:
+                case 27:
+                case 28:
+                case 29:
+                case 30:
+                case 31:
+                case 32:
+                case 33:
+                case 34:
+                case 35:
+                case 36:
+                case 37:
+                case 38:
+                case 40:
+                case 41:
+                case 42:
+                case 43:
+                case 44:
+                case 45:
+                case 46:
+                case 47:
+                case 48:
+                case 49:
+                case 50:
+                case 55:
+                case 56:
+                case 60:
+                case 61:
+                case 62:
+                case 63:
+                case 64:
+                case 65:
+                case 66:
+                case 67:
+                case 68:
+                case 69:
+                case 70:
+                case 71:
+                case 72:
+                case 80:
+                case 100:
+                case 110:
+                case 120:
+                    return (InventorySubType)number;
                 default:
-                    reader.SkipField();
-                    break;
+                    reader.ThrowEnumException(typeof(InventorySubType), number);
+                    return default(InventorySubType);
             }
-        }
-
-        return new KeyValuePair<InventorySubType, string>(key, item);
+        });
     }
 
     /// <summary>
@@ -1001,9 +973,8 @@ public sealed partial class BrasaNor : TypeModel
     {
         // The key is always written, as in the other enum-keyed entries, and only the listed
         // members are accepted.
-        SkillSlot key = value.Key;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        switch (key)
+        switch (value.Key)
         {
             case SkillSlot.Slot0:
             case SkillSlot.Slot1:
@@ -1012,62 +983,35 @@ public sealed partial class BrasaNor : TypeModel
             case SkillSlot.Slot100:
             case SkillSlot.Slot101:
             case SkillSlot.Slot102:
-                ProtoWriter.WriteInt32((int)key, writer);
+                ProtoWriter.WriteInt32((int)value.Key, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(writer, key);
+                ProtoWriter.ThrowEnumException(writer, value.Key);
                 break;
         }
 
-        string text = value.Value;
-        if (text != null)
-        {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-            ProtoWriter.WriteString(text, writer);
-        }
+        WriteEntryText(value.Value, writer);
     }
 
     private static KeyValuePair<SkillSlot, string> Read(KeyValuePair<SkillSlot, string> value, ProtoReader reader)
     {
-        SkillSlot key = value.Key;
-        string item = value.Value;
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0)
+        return ReadEntry(value, reader, number =>
         {
-            switch (field)
+            switch (number)
             {
+                case 0:
                 case 1:
-                    int number = reader.ReadInt32();
-                    switch (number)
-                    {
-                        case 0:
-                        case 1:
-                        case 2:
-                        case 3:
-                        case 100:
-                        case 101:
-                        case 102:
-                            key = (SkillSlot)number;
-                            break;
-                        default:
-                            reader.ThrowEnumException(typeof(SkillSlot), number);
-                            break;
-                    }
-                    break;
                 case 2:
-                    string text = reader.ReadString();
-                    if (text != null)
-                    {
-                        item = text;
-                    }
-                    break;
+                case 3:
+                case 100:
+                case 101:
+                case 102:
+                    return (SkillSlot)number;
                 default:
-                    reader.SkipField();
-                    break;
+                    reader.ThrowEnumException(typeof(SkillSlot), number);
+                    return default(SkillSlot);
             }
-        }
-
-        return new KeyValuePair<SkillSlot, string>(key, item);
+        });
     }
 
     /// <summary>
@@ -1078,23 +1022,48 @@ public sealed partial class BrasaNor : TypeModel
     {
         // The key is always written, as in the other enum-keyed entries, and only the listed
         // members are accepted.
-        SpiritSlot key = value.Key;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        switch (key)
+        switch (value.Key)
         {
             case SpiritSlot.Lv1Equip1:
             case SpiritSlot.Lv3Equip2:
             case SpiritSlot.Lv5Equip3:
             case SpiritSlot.Lv8Equip4:
             case SpiritSlot.Lv12Equip5:
-                ProtoWriter.WriteInt32((int)key, writer);
+                ProtoWriter.WriteInt32((int)value.Key, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(writer, key);
+                ProtoWriter.ThrowEnumException(writer, value.Key);
                 break;
         }
 
-        string text = value.Value;
+        WriteEntryText(value.Value, writer);
+    }
+
+    private static KeyValuePair<SpiritSlot, string> Read(KeyValuePair<SpiritSlot, string> value, ProtoReader reader)
+    {
+        return ReadEntry(value, reader, number =>
+        {
+            switch (number)
+            {
+                case 0:
+                case 1:
+                case 2:
+                case 3:
+                case 4:
+                    return (SpiritSlot)number;
+                default:
+                    reader.ThrowEnumException(typeof(SpiritSlot), number);
+                    return default(SpiritSlot);
+            }
+        });
+    }
+
+    /// <summary>
+    /// Field 2 of the entries above; a null id is left out.
+    /// </summary>
+    private static void WriteEntryText(string text, ProtoWriter writer)
+    {
         if (text != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
@@ -1102,9 +1071,13 @@ public sealed partial class BrasaNor : TypeModel
         }
     }
 
-    private static KeyValuePair<SpiritSlot, string> Read(KeyValuePair<SpiritSlot, string> value, ProtoReader reader)
+    /// <summary>
+    /// Reads one of the entries above, starting from the key and id in value. readKey maps the
+    /// field 1 number to its member and refuses any other number.
+    /// </summary>
+    private static KeyValuePair<TKey, string> ReadEntry<TKey>(KeyValuePair<TKey, string> value, ProtoReader reader, Func<int, TKey> readKey)
     {
-        SpiritSlot key = value.Key;
+        TKey key = value.Key;
         string item = value.Value;
         int field;
         while ((field = reader.ReadFieldHeader()) > 0)
@@ -1112,20 +1085,7 @@ public sealed partial class BrasaNor : TypeModel
             switch (field)
             {
                 case 1:
-                    int number = reader.ReadInt32();
-                    switch (number)
-                    {
-                        case 0:
-                        case 1:
-                        case 2:
-                        case 3:
-                        case 4:
-                            key = (SpiritSlot)number;
-                            break;
-                        default:
-                            reader.ThrowEnumException(typeof(SpiritSlot), number);
-                            break;
-                    }
+                    key = readKey(reader.ReadInt32());
                     break;
                 case 2:
                     string text = reader.ReadString();
@@ -1140,7 +1100,7 @@ public sealed partial class BrasaNor : TypeModel
             }
         }
 
-        return new KeyValuePair<SpiritSlot, string>(key, item);
+        return new KeyValuePair<TKey, string>(key, item);
     }
 
     /// <summary>
