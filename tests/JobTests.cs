@@ -144,7 +144,7 @@ namespace Tests
         public void GameDataModelsAndTheirEntries()
         {
             var purchase = new PurchaseEventData { ItemId = "item", Rewards = new[] { new Agent(), new Agent() } };
-            var asset = new DownloadableAssetInfo { AssetId = "a", DownloadURL = "http://localhost/a", AssetSize = 1L << 33, FileSHA1 = -7 };
+            var asset = new DownloadableAssetInfo { AssetId = "a", DownloadURL = "http://localhost/a", AssetSize = 1L << 33, FileSHA1 = "a9993e364706816aba3e25717850c26c9cd0d89d" };
             var daily = new DailyMissionData
             {
                 Id = "d", Name = "n", Description = "desc", Version = 2, Type = DailyMissionType.INVOKE_MAGISHIELD,

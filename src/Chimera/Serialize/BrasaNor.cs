@@ -452,7 +452,7 @@ using JALRINIX.Shared.Models;
             return value;
         }
         /// <summary>
-        /// Fields 1 to 4 for FieldOrder 0 to 3; the two longs are plain varints.
+        /// Fields 1 to 4 for FieldOrder 0 to 3; AssetSize is a plain varint.
         /// </summary>
         static void Write(DownloadableAssetInfo value, ProtoBuf.ProtoWriter dest)
         {
@@ -460,7 +460,7 @@ using JALRINIX.Shared.Models;
             if (value.AssetId != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(value.AssetId, dest); }
             if (value.DownloadURL != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(value.DownloadURL, dest); }
             if (value.AssetSize != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt64(value.AssetSize, dest); }
-            if (value.FileSHA1 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt64(value.FileSHA1, dest); }
+            if (value.FileSHA1 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(value.FileSHA1, dest); }
         }
         static DownloadableAssetInfo Read(DownloadableAssetInfo value, ProtoBuf.ProtoReader source)
         {
@@ -473,7 +473,7 @@ using JALRINIX.Shared.Models;
                     case 1: { string text = source.ReadString(); if (text != null) value.AssetId = text; } break;
                     case 2: { string text = source.ReadString(); if (text != null) value.DownloadURL = text; } break;
                     case 3: value.AssetSize = source.ReadInt64(); break;
-                    case 4: value.FileSHA1 = source.ReadInt64(); break;
+                    case 4: { string text = source.ReadString(); if (text != null) value.FileSHA1 = text; } break;
                     default: source.SkipField(); break;
                 }
             }

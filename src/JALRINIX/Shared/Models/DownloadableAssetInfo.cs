@@ -30,11 +30,11 @@ namespace JALRINIX.Shared.Models
         public long             AssetSize;
 
         /// <summary>
-        /// SHA1 values
+        /// SHA1 values (the 160-bit digest in hex)
         /// </summary>
         [Obfuscation(Exclude = true)]
         [FieldOrder(3)]
-        public long             FileSHA1;
+        public string           FileSHA1;
         
     }
 }
