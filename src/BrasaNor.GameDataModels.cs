@@ -21,16 +21,16 @@ using JALRINIX.Shared.Models;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch (value.Key)
             {
-                case FunctionTriggerType.LOBBY_ENTERANCE: ProtoBuf.ProtoWriter.WriteInt32((Int32)0, dest); break;
-                case FunctionTriggerType.TIG_ENTERANCE: ProtoBuf.ProtoWriter.WriteInt32((Int32)1, dest); break;
-                case FunctionTriggerType.STORY_MODE: ProtoBuf.ProtoWriter.WriteInt32((Int32)2, dest); break;
-                case FunctionTriggerType.INGAME: ProtoBuf.ProtoWriter.WriteInt32((Int32)3, dest); break;
-                case FunctionTriggerType.INGAME_ITEM_IRRADIATION: ProtoBuf.ProtoWriter.WriteInt32((Int32)4, dest); break;
-                case FunctionTriggerType.STAGE_SELECT: ProtoBuf.ProtoWriter.WriteInt32((Int32)5, dest); break;
-                case FunctionTriggerType.FRIENDS_INVITE: ProtoBuf.ProtoWriter.WriteInt32((Int32)6, dest); break;
-                case FunctionTriggerType.GREEN_CASH_SHOP: ProtoBuf.ProtoWriter.WriteInt32((Int32)7, dest); break;
-                case FunctionTriggerType.URANIUM_CASH_SHOP: ProtoBuf.ProtoWriter.WriteInt32((Int32)8, dest); break;
-                case FunctionTriggerType.DOSIMETER: ProtoBuf.ProtoWriter.WriteInt32((Int32)9, dest); break;
+                case FunctionTriggerType.LOBBY_ENTERANCE: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                case FunctionTriggerType.TIG_ENTERANCE: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                case FunctionTriggerType.STORY_MODE: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                case FunctionTriggerType.INGAME: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+                case FunctionTriggerType.INGAME_ITEM_IRRADIATION: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+                case FunctionTriggerType.STAGE_SELECT: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+                case FunctionTriggerType.FRIENDS_INVITE: ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+                case FunctionTriggerType.GREEN_CASH_SHOP: ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+                case FunctionTriggerType.URANIUM_CASH_SHOP: ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+                case FunctionTriggerType.DOSIMETER: ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
                 // A value outside the listed members, such as an unchecked cast from int, throws
                 // instead of writing an unmapped number.
                 default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value.Key); break;
@@ -127,11 +127,11 @@ using JALRINIX.Shared.Models;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             switch (value.Value)
             {
-                case MissionResult.UNCOMPLETE: ProtoBuf.ProtoWriter.WriteInt32((Int32)0, dest); break;
-                case MissionResult.COMPLETED_NOT_RECEIVED_REWARD: ProtoBuf.ProtoWriter.WriteInt32((Int32)1, dest); break;
-                case MissionResult.COMPLETED_RECEIVED_REWARD: ProtoBuf.ProtoWriter.WriteInt32((Int32)2, dest); break;
+                case MissionResult.UNCOMPLETE: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                case MissionResult.COMPLETED_NOT_RECEIVED_REWARD: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                case MissionResult.COMPLETED_RECEIVED_REWARD: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
                 // MAX is a real wire value, 3, and round-trips like any other member.
-                case MissionResult.MAX: ProtoBuf.ProtoWriter.WriteInt32((Int32)3, dest); break;
+                case MissionResult.MAX: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
                 default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value.Value); break;
             }
         }
@@ -172,9 +172,9 @@ using JALRINIX.Shared.Models;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch (value)
             {
-                case LeaderboardType.ALLTIME: ProtoBuf.ProtoWriter.WriteInt32((Int32)0, dest); break;
-                case LeaderboardType.THISWEEK: ProtoBuf.ProtoWriter.WriteInt32((Int32)1, dest); break;
-                case LeaderboardType.THISMONTH: ProtoBuf.ProtoWriter.WriteInt32((Int32)2, dest); break;
+                case LeaderboardType.ALLTIME: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                case LeaderboardType.THISWEEK: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                case LeaderboardType.THISMONTH: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
                 default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
             }
         }
@@ -203,22 +203,22 @@ using JALRINIX.Shared.Models;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch (value)
             {
-                case RESTResultEnum.SUCCESS: ProtoBuf.ProtoWriter.WriteInt32((Int32)0, dest); break;
-                case RESTResultEnum.INVALID_ARGS: ProtoBuf.ProtoWriter.WriteInt32((Int32)1, dest); break;
-                case RESTResultEnum.FAILURE: ProtoBuf.ProtoWriter.WriteInt32((Int32)2, dest); break;
-                case RESTResultEnum.AUTH_FAILED: ProtoBuf.ProtoWriter.WriteInt32((Int32)3, dest); break;
-                case RESTResultEnum.NOT_FOUND: ProtoBuf.ProtoWriter.WriteInt32((Int32)4, dest); break;
-                case RESTResultEnum.SERVER_ERROR: ProtoBuf.ProtoWriter.WriteInt32((Int32)5, dest); break;
-                case RESTResultEnum.HANDSHAKE: ProtoBuf.ProtoWriter.WriteInt32((Int32)6, dest); break;
-                case RESTResultEnum.VERSION_MISMATCH: ProtoBuf.ProtoWriter.WriteInt32((Int32)7, dest); break;
-                case RESTResultEnum.USER_BLACKLIST: ProtoBuf.ProtoWriter.WriteInt32((Int32)8, dest); break;
-                case RESTResultEnum.KNOWN_EXCEPTION: ProtoBuf.ProtoWriter.WriteInt32((Int32)9, dest); break;
-                case RESTResultEnum.USER_BLOCKED: ProtoBuf.ProtoWriter.WriteInt32((Int32)10, dest); break;
-                case RESTResultEnum.FORCE_RESTART: ProtoBuf.ProtoWriter.WriteInt32((Int32)11, dest); break;
-                case RESTResultEnum.INGAME_INIT_ERROR: ProtoBuf.ProtoWriter.WriteInt32((Int32)12, dest); break;
-                case RESTResultEnum.INGAME_SERVER_DISCONNECTED: ProtoBuf.ProtoWriter.WriteInt32((Int32)13, dest); break;
-                case RESTResultEnum.SERVER_VERIFICATION_ERROR: ProtoBuf.ProtoWriter.WriteInt32((Int32)14, dest); break;
-                case RESTResultEnum.VERIFIED: ProtoBuf.ProtoWriter.WriteInt32((Int32)15, dest); break;
+                case RESTResultEnum.SUCCESS: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                case RESTResultEnum.INVALID_ARGS: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                case RESTResultEnum.FAILURE: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                case RESTResultEnum.AUTH_FAILED: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+                case RESTResultEnum.NOT_FOUND: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+                case RESTResultEnum.SERVER_ERROR: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+                case RESTResultEnum.HANDSHAKE: ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+                case RESTResultEnum.VERSION_MISMATCH: ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+                case RESTResultEnum.USER_BLACKLIST: ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+                case RESTResultEnum.KNOWN_EXCEPTION: ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
+                case RESTResultEnum.USER_BLOCKED: ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
+                case RESTResultEnum.FORCE_RESTART: ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
+                case RESTResultEnum.INGAME_INIT_ERROR: ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
+                case RESTResultEnum.INGAME_SERVER_DISCONNECTED: ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
+                case RESTResultEnum.SERVER_VERIFICATION_ERROR: ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
+                case RESTResultEnum.VERIFIED: ProtoBuf.ProtoWriter.WriteInt32(15, dest); break;
                 default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
             }
         }
@@ -586,28 +586,28 @@ using JALRINIX.Shared.Models;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch (value.Key)
             {
-                case TimerType.NONE: ProtoBuf.ProtoWriter.WriteInt32((Int32)0, dest); break;
-                case TimerType.STORYPLAY: ProtoBuf.ProtoWriter.WriteInt32((Int32)1, dest); break;
-                case TimerType.CARD_REINFORCE_1: ProtoBuf.ProtoWriter.WriteInt32((Int32)2, dest); break;
-                case TimerType.CARD_REINFORCE_2: ProtoBuf.ProtoWriter.WriteInt32((Int32)3, dest); break;
-                case TimerType.CARD_REINFORCE_3: ProtoBuf.ProtoWriter.WriteInt32((Int32)4, dest); break;
-                case TimerType.SKILL_CHARGE_AT_TIME: ProtoBuf.ProtoWriter.WriteInt32((Int32)5, dest); break;
-                case TimerType.SKILL_CHARGE_TURN: ProtoBuf.ProtoWriter.WriteInt32((Int32)6, dest); break;
-                case TimerType.LOBBY_MISSION: ProtoBuf.ProtoWriter.WriteInt32((Int32)7, dest); break;
-                case TimerType.RESERVED_8: ProtoBuf.ProtoWriter.WriteInt32((Int32)8, dest); break;
+                case TimerType.NONE: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                case TimerType.STORYPLAY: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                case TimerType.CARD_REINFORCE_1: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                case TimerType.CARD_REINFORCE_2: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+                case TimerType.CARD_REINFORCE_3: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+                case TimerType.SKILL_CHARGE_AT_TIME: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+                case TimerType.SKILL_CHARGE_TURN: ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+                case TimerType.LOBBY_MISSION: ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+                case TimerType.RESERVED_8: ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
                 // Wire numbers equal the enum's declared values, so they jump from 8 to 22 and
                 // from 25 to 30 just as the enum does.
-                case TimerType.RESERVED_22: ProtoBuf.ProtoWriter.WriteInt32((Int32)22, dest); break;
-                case TimerType.RESERVED_23: ProtoBuf.ProtoWriter.WriteInt32((Int32)23, dest); break;
-                case TimerType.RESERVED_24: ProtoBuf.ProtoWriter.WriteInt32((Int32)24, dest); break;
-                case TimerType.RESERVED_25: ProtoBuf.ProtoWriter.WriteInt32((Int32)25, dest); break;
-                case TimerType.SEC_30: ProtoBuf.ProtoWriter.WriteInt32((Int32)30, dest); break;
-                case TimerType.SEC_40: ProtoBuf.ProtoWriter.WriteInt32((Int32)40, dest); break;
-                case TimerType.SEC_50: ProtoBuf.ProtoWriter.WriteInt32((Int32)50, dest); break;
-                case TimerType.SEC_60: ProtoBuf.ProtoWriter.WriteInt32((Int32)60, dest); break;
-                case TimerType.SEC_70: ProtoBuf.ProtoWriter.WriteInt32((Int32)70, dest); break;
-                case TimerType.SEC_80: ProtoBuf.ProtoWriter.WriteInt32((Int32)80, dest); break;
-                case TimerType.SEC_90: ProtoBuf.ProtoWriter.WriteInt32((Int32)90, dest); break;
+                case TimerType.RESERVED_22: ProtoBuf.ProtoWriter.WriteInt32(22, dest); break;
+                case TimerType.RESERVED_23: ProtoBuf.ProtoWriter.WriteInt32(23, dest); break;
+                case TimerType.RESERVED_24: ProtoBuf.ProtoWriter.WriteInt32(24, dest); break;
+                case TimerType.RESERVED_25: ProtoBuf.ProtoWriter.WriteInt32(25, dest); break;
+                case TimerType.SEC_30: ProtoBuf.ProtoWriter.WriteInt32(30, dest); break;
+                case TimerType.SEC_40: ProtoBuf.ProtoWriter.WriteInt32(40, dest); break;
+                case TimerType.SEC_50: ProtoBuf.ProtoWriter.WriteInt32(50, dest); break;
+                case TimerType.SEC_60: ProtoBuf.ProtoWriter.WriteInt32(60, dest); break;
+                case TimerType.SEC_70: ProtoBuf.ProtoWriter.WriteInt32(70, dest); break;
+                case TimerType.SEC_80: ProtoBuf.ProtoWriter.WriteInt32(80, dest); break;
+                case TimerType.SEC_90: ProtoBuf.ProtoWriter.WriteInt32(90, dest); break;
                 default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value.Key); break;
             }
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
