@@ -59,132 +59,132 @@ public sealed partial class BrasaNor : TypeModel
         // Assigned up front because the compiler cannot tell that ThrowEnumException throws, so
         // result needs a definite value on that path as well.
         global::JALRINIX.Shared.Enums.SkillTargetType result = default(global::JALRINIX.Shared.Enums.SkillTargetType);
-        int num2 = source.ReadInt32();
-        if (num2 == 0)
+        int number = source.ReadInt32();
+        if (number == 0)
         {
             result = global::JALRINIX.Shared.Enums.SkillTargetType.Self;
         }
-        else if (num2 == 1)
+        else if (number == 1)
         {
             result = global::JALRINIX.Shared.Enums.SkillTargetType.EnemySingleRandomPriorityFront;
         }
-        else if (num2 == 2)
+        else if (number == 2)
         {
             result = global::JALRINIX.Shared.Enums.SkillTargetType.EnemySingleProvoking;
         }
-        else if (num2 == 4)
+        else if (number == 4)
         {
             result = global::JALRINIX.Shared.Enums.SkillTargetType.EnemyBackRow;
         }
-        else if (num2 == 6)
+        else if (number == 6)
         {
             result = global::JALRINIX.Shared.Enums.SkillTargetType.EnemyAll;
         }
-        else if (num2 == 8)
+        else if (number == 8)
         {
             result = global::JALRINIX.Shared.Enums.SkillTargetType.EnemyAllButMarked;
         }
-        else if (num2 == 9)
+        else if (number == 9)
         {
             result = global::JALRINIX.Shared.Enums.SkillTargetType.EnemyFrontRow;
         }
-        else if (num2 == 10)
+        else if (number == 10)
         {
             result = global::JALRINIX.Shared.Enums.SkillTargetType.EnemyMarked;
         }
-        else if (num2 == 11)
+        else if (number == 11)
         {
             result = global::JALRINIX.Shared.Enums.SkillTargetType.EnemyRandomLastOrDefault;
         }
-        else if (num2 == 12)
+        else if (number == 12)
         {
             result = global::JALRINIX.Shared.Enums.SkillTargetType.EnemySingleProvoking_FX;
         }
-        else if (num2 == 14)
+        else if (number == 14)
         {
             result = global::JALRINIX.Shared.Enums.SkillTargetType.FriendSingleRandomWithoutSelf;
         }
-        else if (num2 == 15)
+        else if (number == 15)
         {
             result = global::JALRINIX.Shared.Enums.SkillTargetType.FriendBackRow;
         }
-        else if (num2 == 16)
+        else if (number == 16)
         {
             result = global::JALRINIX.Shared.Enums.SkillTargetType.FriendAll;
         }
-        else if (num2 == 17)
+        else if (number == 17)
         {
             result = global::JALRINIX.Shared.Enums.SkillTargetType.FriendFrontRow;
         }
-        else if (num2 == 18)
+        else if (number == 18)
         {
             result = global::JALRINIX.Shared.Enums.SkillTargetType.FriendMarked;
         }
-        else if (num2 == 19)
+        else if (number == 19)
         {
             result = global::JALRINIX.Shared.Enums.SkillTargetType.FriendRandomLastOrDefault;
         }
-        else if (num2 == 24)
+        else if (number == 24)
         {
             result = global::JALRINIX.Shared.Enums.SkillTargetType.CrowSummon;
         }
-        else if (num2 == 25)
+        else if (number == 25)
         {
             result = global::JALRINIX.Shared.Enums.SkillTargetType.FlowerSummon;
         }
-        else if (num2 == 26)
+        else if (number == 26)
         {
             result = global::JALRINIX.Shared.Enums.SkillTargetType.EnemySummon;
         }
-        else if (num2 == 27)
+        else if (number == 27)
         {
             result = global::JALRINIX.Shared.Enums.SkillTargetType.Constellation_Leo;
         }
-        else if (num2 == 28)
+        else if (number == 28)
         {
             result = global::JALRINIX.Shared.Enums.SkillTargetType.Constellation_Scorpius;
         }
-        else if (num2 == 29)
+        else if (number == 29)
         {
             result = global::JALRINIX.Shared.Enums.SkillTargetType.Constellation_Taurus;
         }
-        else if (num2 == 30)
+        else if (number == 30)
         {
             result = global::JALRINIX.Shared.Enums.SkillTargetType.Moon;
         }
-        else if (num2 == 31)
+        else if (number == 31)
         {
             result = global::JALRINIX.Shared.Enums.SkillTargetType.Sun;
         }
-        else if (num2 == 5)
+        else if (number == 5)
         {
             result = global::JALRINIX.Shared.Enums.SkillTargetType.EnemySingleRandom;
         }
-        else if (num2 == 3)
+        else if (number == 3)
         {
             result = global::JALRINIX.Shared.Enums.SkillTargetType.EnemySingleRandomPriorityBack;
         }
-        else if (num2 == 7)
+        else if (number == 7)
         {
             result = global::JALRINIX.Shared.Enums.SkillTargetType.EnemyAliveLowestHP;
         }
-        else if (num2 == 13)
+        else if (number == 13)
         {
             result = global::JALRINIX.Shared.Enums.SkillTargetType.FriendSingleRandom;
         }
-        else if (num2 == 20)
+        else if (number == 20)
         {
             result = global::JALRINIX.Shared.Enums.SkillTargetType.LimitBreakUser_EXE;
         }
-        else if (num2 == 21)
+        else if (number == 21)
         {
             result = global::JALRINIX.Shared.Enums.SkillTargetType.Enemy_Death50_Random;
         }
-        else if (num2 == 22)
+        else if (number == 22)
         {
             result = global::JALRINIX.Shared.Enums.SkillTargetType.LimitBreakUser_Sub;
         }
-        else if (num2 == 23)
+        else if (number == 23)
         {
             result = global::JALRINIX.Shared.Enums.SkillTargetType.LimitBreakUser_Main;
         }
@@ -192,7 +192,7 @@ public sealed partial class BrasaNor : TypeModel
         {
             // An unlisted number ends here, so a value this build does not know fails the read
             // instead of quietly turning into the default member.
-            source.ThrowEnumException(typeof(JALRINIX.Shared.Enums.SkillTargetType), num2);
+            source.ThrowEnumException(typeof(JALRINIX.Shared.Enums.SkillTargetType), number);
         }
         // Reached only when a branch above matched, or if ThrowEnumException returns.
         return result;
@@ -235,26 +235,26 @@ public sealed partial class BrasaNor : TypeModel
     private static global::JALRINIX.Shared.Enums.ChestType Read(JALRINIX.Shared.Enums.ChestType x, ProtoReader source)
     {
         global::JALRINIX.Shared.Enums.ChestType result = default(global::JALRINIX.Shared.Enums.ChestType);
-        int num2 = source.ReadInt32();
-        if (num2 == 0)
+        int number = source.ReadInt32();
+        if (number == 0)
         {
             result = global::JALRINIX.Shared.Enums.ChestType.General;
         }
-        else if (num2 == 1)
+        else if (number == 1)
         {
             result = global::JALRINIX.Shared.Enums.ChestType.Story;
         }
-        else if (num2 == 2)
+        else if (number == 2)
         {
             result = global::JALRINIX.Shared.Enums.ChestType.SpecialConditional;
         }
-        else if (num2 == 3)
+        else if (number == 3)
         {
             result = global::JALRINIX.Shared.Enums.ChestType.CoopEventSpecial;
         }
         else
         {
-            source.ThrowEnumException(typeof(JALRINIX.Shared.Enums.ChestType), num2);
+            source.ThrowEnumException(typeof(JALRINIX.Shared.Enums.ChestType), number);
         }
         return result;
     }
@@ -559,218 +559,218 @@ public sealed partial class BrasaNor : TypeModel
     private static global::JALRINIX.Shared.Enums.MissionObjectiveType Read(JALRINIX.Shared.Enums.MissionObjectiveType x, ProtoReader source)
     {
         global::JALRINIX.Shared.Enums.MissionObjectiveType result = default(global::JALRINIX.Shared.Enums.MissionObjectiveType);
-        int num2 = source.ReadInt32();
-        if (num2 == 0)
+        int number = source.ReadInt32();
+        if (number == 0)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.None;
         }
-        else if (num2 == 1)
+        else if (number == 1)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.ScenarioDetail;
         }
-        else if (num2 == 2)
+        else if (number == 2)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.ScenarioComplete;
         }
-        else if (num2 == 3)
+        else if (number == 3)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.Subugoal;
         }
-        else if (num2 == 4)
+        else if (number == 4)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.Quest;
         }
-        else if (num2 == 5)
+        else if (number == 5)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.LevelUp;
         }
-        else if (num2 == 6)
+        else if (number == 6)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.SkillLevelUp;
         }
-        else if (num2 == 7)
+        else if (number == 7)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.SkillEnhance;
         }
-        else if (num2 == 8)
+        else if (number == 8)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.LimitBreak;
         }
-        else if (num2 == 9)
+        else if (number == 9)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.LimitBreakSub;
         }
-        else if (num2 == 10)
+        else if (number == 10)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.CharacterEvolution;
         }
-        else if (num2 == 11)
+        else if (number == 11)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.StatusPointUp;
         }
-        else if (num2 == 12)
+        else if (number == 12)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.CharacterStatusPointStrength;
         }
-        else if (num2 == 13)
+        else if (number == 13)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.CharacterStatusPointEndurance;
         }
-        else if (num2 == 14)
+        else if (number == 14)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.CharacterStatusPointDexterity;
         }
-        else if (num2 == 15)
+        else if (number == 15)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.CharacterStatusPointSpirit;
         }
-        else if (num2 == 16)
+        else if (number == 16)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.CharacterStatusPointAgility;
         }
-        else if (num2 == 17)
+        else if (number == 17)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.CharacterStatusPointLuck;
         }
-        else if (num2 == 18)
+        else if (number == 18)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.CharacterPassive;
         }
-        else if (num2 == 19)
+        else if (number == 19)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.Battle;
         }
-        else if (num2 == 20)
+        else if (number == 20)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.Awaken;
         }
-        else if (num2 == 21)
+        else if (number == 21)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.GetAutoCommandSkill;
         }
-        else if (num2 == 22)
+        else if (number == 22)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.ArocMode;
         }
-        else if (num2 == 23)
+        else if (number == 23)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.ExpertMode;
         }
-        else if (num2 == 24)
+        else if (number == 24)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.BattleCollectionUnlock;
         }
-        else if (num2 == 25)
+        else if (number == 25)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.Exploration;
         }
-        else if (num2 == 26)
+        else if (number == 26)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.ExploreCheckpoint;
         }
-        else if (num2 == 27)
+        else if (number == 27)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.ExploreEvent;
         }
-        else if (num2 == 28)
+        else if (number == 28)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.ExploreEventClear;
         }
-        else if (num2 == 29)
+        else if (number == 29)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.ExploreChestMap;
         }
-        else if (num2 == 30)
+        else if (number == 30)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.ExploreChestGet;
         }
-        else if (num2 == 31)
+        else if (number == 31)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.ExploreSeasideEnding;
         }
-        else if (num2 == 32)
+        else if (number == 32)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.ExploreMountainEnding;
         }
-        else if (num2 == 36)
+        else if (number == 36)
         {
             // 33 to 35 skip every branch above and below, and end in the error branch.
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.ExploreLinkLog;
         }
-        else if (num2 == 37)
+        else if (number == 37)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.ExploreTreasureHunt;
         }
-        else if (num2 == 40)
+        else if (number == 40)
         {
             // 38 and 39 likewise fall through to the error branch.
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.ExploreRecipe;
         }
-        else if (num2 == 41)
+        else if (number == 41)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.EquipItemPassive;
         }
-        else if (num2 == 42)
+        else if (number == 42)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.Spirit;
         }
-        else if (num2 == 43)
+        else if (number == 43)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.Offering;
         }
-        else if (num2 == 44)
+        else if (number == 44)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.EvoVine;
         }
-        else if (num2 == 45)
+        else if (number == 45)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.Crystallize;
         }
-        else if (num2 == 46)
+        else if (number == 46)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.SealStone;
         }
-        else if (num2 == 47)
+        else if (number == 47)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.EvoVineSilver;
         }
-        else if (num2 == 48)
+        else if (number == 48)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.ExploreAlisha;
         }
-        else if (num2 == 49)
+        else if (number == 49)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.SealStoneConstellation;
         }
-        else if (num2 == 50)
+        else if (number == 50)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.ExploreRebirth;
         }
-        else if (num2 == 51)
+        else if (number == 51)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.ExploreDeepForestEnding;
         }
-        else if (num2 == 52)
+        else if (number == 52)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.ExploreReturnForest;
         }
-        else if (num2 == 53)
+        else if (number == 53)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.ExploreJail;
         }
-        else if (num2 == 54)
+        else if (number == 54)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.Fishing;
         }
-        else if (num2 == 55)
+        else if (number == 55)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.FishingAll;
         }
-        else if (num2 == 56)
+        else if (number == 56)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.Cannabis;
         }
-        else if (num2 == 57)
+        else if (number == 57)
         {
             result = global::JALRINIX.Shared.Enums.MissionObjectiveType.Contribution;
         }
@@ -778,7 +778,7 @@ public sealed partial class BrasaNor : TypeModel
         {
             // Unknown numbers are reported instead of being mapped to None, so a newer objective
             // cannot be mistaken for an empty one.
-            source.ThrowEnumException(typeof(JALRINIX.Shared.Enums.MissionObjectiveType), num2);
+            source.ThrowEnumException(typeof(JALRINIX.Shared.Enums.MissionObjectiveType), number);
         }
         return result;
     }
@@ -812,22 +812,22 @@ public sealed partial class BrasaNor : TypeModel
     private static global::JALRINIX.Shared.Enums.MissionConditionType Read(JALRINIX.Shared.Enums.MissionConditionType x, ProtoReader source)
     {
         global::JALRINIX.Shared.Enums.MissionConditionType result = default(global::JALRINIX.Shared.Enums.MissionConditionType);
-        int num2 = source.ReadInt32();
-        if (num2 == 0)
+        int number = source.ReadInt32();
+        if (number == 0)
         {
             result = global::JALRINIX.Shared.Enums.MissionConditionType.OnceOnLastReset;
         }
-        else if (num2 == 1)
+        else if (number == 1)
         {
             result = global::JALRINIX.Shared.Enums.MissionConditionType.OnceOnFirstUnlock;
         }
-        else if (num2 == 2)
+        else if (number == 2)
         {
             result = global::JALRINIX.Shared.Enums.MissionConditionType.Revolving;
         }
         else
         {
-            source.ThrowEnumException(typeof(JALRINIX.Shared.Enums.MissionConditionType), num2);
+            source.ThrowEnumException(typeof(JALRINIX.Shared.Enums.MissionConditionType), number);
         }
         return result;
     }
@@ -865,26 +865,26 @@ public sealed partial class BrasaNor : TypeModel
     private static global::JALRINIX.Shared.Enums.MissionType Read(JALRINIX.Shared.Enums.MissionType x, ProtoReader source)
     {
         global::JALRINIX.Shared.Enums.MissionType result = default(global::JALRINIX.Shared.Enums.MissionType);
-        int num2 = source.ReadInt32();
-        if (num2 == 0)
+        int number = source.ReadInt32();
+        if (number == 0)
         {
             result = global::JALRINIX.Shared.Enums.MissionType.Achievement;
         }
-        else if (num2 == 1)
+        else if (number == 1)
         {
             result = global::JALRINIX.Shared.Enums.MissionType.MainQuest;
         }
-        else if (num2 == 2)
+        else if (number == 2)
         {
             result = global::JALRINIX.Shared.Enums.MissionType.Mission;
         }
-        else if (num2 == 3)
+        else if (number == 3)
         {
             result = global::JALRINIX.Shared.Enums.MissionType.Event;
         }
         else
         {
-            source.ThrowEnumException(typeof(JALRINIX.Shared.Enums.MissionType), num2);
+            source.ThrowEnumException(typeof(JALRINIX.Shared.Enums.MissionType), number);
         }
         return result;
     }
@@ -914,18 +914,18 @@ public sealed partial class BrasaNor : TypeModel
     private static global::JALRINIX.Shared.Enums.PassiveAttribute Read(JALRINIX.Shared.Enums.PassiveAttribute x, ProtoReader source)
     {
         global::JALRINIX.Shared.Enums.PassiveAttribute result = default(global::JALRINIX.Shared.Enums.PassiveAttribute);
-        int num2 = source.ReadInt32();
-        if (num2 == 0)
+        int number = source.ReadInt32();
+        if (number == 0)
         {
             result = global::JALRINIX.Shared.Enums.PassiveAttribute.Normal;
         }
-        else if (num2 == 1)
+        else if (number == 1)
         {
             result = global::JALRINIX.Shared.Enums.PassiveAttribute.Awaken;
         }
         else
         {
-            source.ThrowEnumException(typeof(JALRINIX.Shared.Enums.PassiveAttribute), num2);
+            source.ThrowEnumException(typeof(JALRINIX.Shared.Enums.PassiveAttribute), number);
         }
         return result;
     }
@@ -968,30 +968,30 @@ public sealed partial class BrasaNor : TypeModel
     private static global::JALRINIX.Shared.Enums.SpiritSlot Read(JALRINIX.Shared.Enums.SpiritSlot x, ProtoReader source)
     {
         global::JALRINIX.Shared.Enums.SpiritSlot result = default(global::JALRINIX.Shared.Enums.SpiritSlot);
-        int num2 = source.ReadInt32();
-        if (num2 == 0)
+        int number = source.ReadInt32();
+        if (number == 0)
         {
             result = global::JALRINIX.Shared.Enums.SpiritSlot.Lv1Equip1;
         }
-        else if (num2 == 1)
+        else if (number == 1)
         {
             result = global::JALRINIX.Shared.Enums.SpiritSlot.Lv3Equip2;
         }
-        else if (num2 == 2)
+        else if (number == 2)
         {
             result = global::JALRINIX.Shared.Enums.SpiritSlot.Lv5Equip3;
         }
-        else if (num2 == 3)
+        else if (number == 3)
         {
             result = global::JALRINIX.Shared.Enums.SpiritSlot.Lv8Equip4;
         }
-        else if (num2 == 4)
+        else if (number == 4)
         {
             result = global::JALRINIX.Shared.Enums.SpiritSlot.Lv12Equip5;
         }
         else
         {
-            source.ThrowEnumException(typeof(JALRINIX.Shared.Enums.SpiritSlot), num2);
+            source.ThrowEnumException(typeof(JALRINIX.Shared.Enums.SpiritSlot), number);
         }
         return result;
     }
