@@ -107,10 +107,10 @@ public sealed partial class BrasaNor : TypeModel {
 						ProtoReader.NoteObject(obj, source);
 					}
 					var value = obj.AccountAndCharacter;
-					// list1 remembers the property's original list so the property is only
+					// original holds the property's list as it came in, so the property is only
 					// assigned when a new list had to be created. An existing list is appended to,
 					// not replaced, so reading into a populated object merges items.
-					List<KeyValuePair<string, string>> list1 = value;
+					List<KeyValuePair<string, string>> original = value;
 					if (value == null) value = new List<KeyValuePair<string, string>>();
 					int field = source.FieldNumber;
 					// Consecutive field 1 entries are consumed here, because TryReadFieldHeader
@@ -127,7 +127,7 @@ public sealed partial class BrasaNor : TypeModel {
 							value.Add(item);
 						}
 					} while (source.TryReadFieldHeader(field));
-					if (list1 != value) obj.AccountAndCharacter = value;
+					if (original != value) obj.AccountAndCharacter = value;
 					break;
 				default:
 					if (obj == null) {
