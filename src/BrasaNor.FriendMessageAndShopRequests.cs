@@ -31,10 +31,9 @@ public sealed partial class BrasaNor : global::ProtoBuf.Meta.TypeModel
             global::System.Collections.Generic.List<string> tmp2 = obj.FusionItems;
             if(tmp2 != null)
             {
-                global::System.Collections.Generic.List<global::System.String> builder = tmp2;
                 // Each item gets its own field 4 header, one entry per element. The Read loop
                 // gathers them back with TryReadFieldHeader.
-                using(global::System.Collections.Generic.List<global::System.String>.Enumerator enumerator = builder.GetEnumerator()) while(enumerator.MoveNext()) {global::System.String item = enumerator.Current; global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(item, dest); }
+                foreach(global::System.String item in tmp2) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(item, dest); }
             }
         }
     }
@@ -516,8 +515,7 @@ public sealed partial class BrasaNor : global::ProtoBuf.Meta.TypeModel
             global::System.Collections.Generic.List<string> tmp2 = obj.FriendIds;
             if(tmp2 != null)
             {
-                global::System.Collections.Generic.List<global::System.String> builder = tmp2;
-                using(global::System.Collections.Generic.List<global::System.String>.Enumerator enumerator = builder.GetEnumerator()) while(enumerator.MoveNext()) {global::System.String item = enumerator.Current; global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(item, dest); }
+                foreach(global::System.String item in tmp2) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(item, dest); }
             }
         }
     }
@@ -579,8 +577,7 @@ public sealed partial class BrasaNor : global::ProtoBuf.Meta.TypeModel
             global::System.Collections.Generic.List<string> tmp2 = obj.Friends;
             if(tmp2 != null)
             {
-                global::System.Collections.Generic.List<global::System.String> builder = tmp2;
-                using(global::System.Collections.Generic.List<global::System.String>.Enumerator enumerator = builder.GetEnumerator()) while(enumerator.MoveNext()) {global::System.String item = enumerator.Current; global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(item, dest); }
+                foreach(global::System.String item in tmp2) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(item, dest); }
             }
         }
     }
@@ -644,8 +641,7 @@ public sealed partial class BrasaNor : global::ProtoBuf.Meta.TypeModel
             global::System.Collections.Generic.List<string> tmp2 = obj.FriendIds;
             if(tmp2 != null)
             {
-                global::System.Collections.Generic.List<global::System.String> builder = tmp2;
-                using(global::System.Collections.Generic.List<global::System.String>.Enumerator enumerator = builder.GetEnumerator()) while(enumerator.MoveNext()) {global::System.String item = enumerator.Current; global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(item, dest); }
+                foreach(global::System.String item in tmp2) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(item, dest); }
             }
         }
     }
