@@ -341,12 +341,7 @@ public sealed partial class BrasaNor : global::ProtoBuf.Meta.TypeModel
                         // another batch to the array built the previous time.
                         do builder.Add(source.ReadString());
                         while (source.TryReadFieldHeader(fieldNumber));
-                        global::System.String[] oldArr = oldVal;
-                        int oldCount; if(oldArr == null) oldCount = 0; else oldCount = oldVal.Length;
-                        // From here on, fieldNumber no longer holds a field number. It is reused
-                        // as the old element count, which is also the offset where the newly read
-                        // ids are copied.
-                        fieldNumber = oldCount;
+                        int oldCount; if(oldVal == null) oldCount = 0; else oldCount = oldVal.Length;
                         // The merged array holds the elements already in MessagesId, followed by
                         // the ones just read. So when field 3 shows up again, it appends rather
                         // than replaces. With 2 existing ids and 3 read, the new array has length
@@ -354,8 +349,8 @@ public sealed partial class BrasaNor : global::ProtoBuf.Meta.TypeModel
                         newVal = new global::System.String[oldCount + builder.Count];
                         // The copy is skipped when there were no old elements, so CopyTo is never
                         // called on a null MessagesId.
-                        if(fieldNumber != 0) oldVal.CopyTo(newVal, 0);
-                        builder.CopyTo(newVal, fieldNumber);
+                        if(oldCount != 0) oldVal.CopyTo(newVal, 0);
+                        builder.CopyTo(newVal, oldCount);
                         // newVal is a freshly allocated array at this point, so MessagesId is
                         // replaced by the merged array every time this case runs.
                         if(newVal != null) obj.MessagesId = newVal;
