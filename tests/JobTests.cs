@@ -22,7 +22,7 @@ using LeaderboardPeriod = JALRINIX.Shared.LeaderboardType;
 namespace Tests
 {
     /// <summary>
-    /// One test a job of ../shared/jobs.md: every member set away from its default, written and read
+    /// One test a job of the model: every member set away from its default, written and read
     /// back through BrasaNor.
     /// </summary>
     public class JobTests
